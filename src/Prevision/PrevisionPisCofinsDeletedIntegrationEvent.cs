@@ -1,0 +1,26 @@
+/*
+ * Reports the removal of one PisCofins forecast entry, with its id, period and decimal value.
+ */
+using System;
+using Brirelia.Bus.Shared.Events;
+
+namespace Brirelia.CalculationPremises.IntegrationEvents.Prevision
+{
+    public class PrevisionPisCofinsDeletedIntegrationEvent : IIntegrationEvent
+    {
+        public string Id { get; set; }
+        public DateTime Period { get; set; }
+        public decimal Value { get; set; }
+        /// <summary>
+        /// Always publishable, because the message holds one record and has no empty case.
+        /// </summary>
+        public bool CanPublish => true;
+
+        public PrevisionPisCofinsDeletedIntegrationEvent(string id, DateTime period, decimal value)
+        {
+            Id = id;
+            Period = period;
+            Value = value;
+        }
+    }
+}
