@@ -10,8 +10,9 @@
  */
 using System;
 using System.Collections.Generic;
+using Brirelia.Bus.Shared.Events;
 
-namespace Brirelia.CalculationPremises.IntegrationEvents
+namespace Brirelia.Bus.Shared.Events
 {
     /// <summary>
     /// Contract shared by every message below; implementations compute CanPublish from their own
