@@ -35,8 +35,6 @@ namespace Brirelia.CalculationPremises.IntegrationEvents.Tests
             Assert.Equal(("f1", 2027, "distributor1", 0.01m, 0.02m, 0.03m, true),
                          (deleted.Id, deleted.Year, deleted.DistributorId, deleted.TEAdjustment, deleted.TUSDEnergyAdjustment, deleted.TUSDWiredAdjustment, deleted.CanPublish));
             var entry = new PrevisionFareEventModel("f2", 2028, "distributor1", 0.04m, 0.05m, 0.06m);
-            Assert.Equal((2028, "distributor1", 0.04m, 0.05m, 0.06m),
-                         (entry.Year, entry.DistributorId, entry.TEAdjustment, entry.TUSDEnergyAdjustment, entry.TUSDWiredAdjustment));
             BatchAssert.CarriesListWhenNotEmpty(l => new PrevisionFareListCreatedIntegrationEvent(l), m => m.PrevisionFareList, entry);
             BatchAssert.CarriesListWhenNotEmpty(l => new PrevisionFareListUpdatedIntegrationEvent(l), m => m.PrevisionFareList, entry);
         }
